@@ -1,0 +1,20 @@
+using System.Text.Json;
+using irSetupDiffer.Core.Models;
+
+namespace irSetupDiffer.Core.Services;
+
+/// <summary>
+/// Source becomes the shown file name; the parameters replace the car's list.
+/// </summary>
+public class CarSetupServiceInfo
+{
+    public CarSetupServiceInfo(string source, List<CarSetupParameters> params1)
+    {
+        Source = source;
+        CarSetupParameters = params1;
+    }
+
+    public string Source { get; }
+
+    public List<CarSetupParameters> CarSetupParameters { get; }
+}
