@@ -21,11 +21,14 @@ public class UpdateService : IUpdateService, IDisposable
     private readonly HttpClient _httpClient;
     private readonly ILogger<UpdateService> _logger;
     private readonly JsonSerializerOptions _jsonOptions;
+    private readonly string _releases;
     private bool _disposed;
 
-    public UpdateService(ILogger<UpdateService> logger)
+    /// <param name="releases">Base address of the releases; the default is the public one.</param>
+    public UpdateService(ILogger<UpdateService> logger, string releases = Releases)
     {
         _logger = logger;
+        _releases = releases;
         _httpClient = new HttpClient();
 
         // Configure JSON serialization to be case-insensitive
@@ -122,7 +125,7 @@ public class UpdateService : IUpdateService, IDisposable
         try
         {
             // Gets for example, <Releases>/appName/versionInfo.json
-            var uriBuilder = new UriBuilder(Releases);
+            var uriBuilder = new UriBuilder(_releases);
             uriBuilder.Path += $"/{app}/{VersionInfoFile}";
             var versionInfoUrl = uriBuilder.Uri;
 

@@ -1,0 +1,6 @@
+namespace UpdateLibrary.Models;
+
+public enum AppEnum
+{
+   irSetupDiffer
+}

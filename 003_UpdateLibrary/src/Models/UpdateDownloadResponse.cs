@@ -1,0 +1,6 @@
+namespace UpdateLibrary.Models;
+
+public class UpdateDownloadResponse
+{
+   public string DownloadUrl { get; set; } = string.Empty;
+}
