@@ -32,7 +32,7 @@ public class CarSetupService : ICarSetupService
         ? new IBTOptions(filePath, int.MaxValue)
         : null;
 
-        var _client = TelemetryClient<TelemetryData>.Create(_logger, options);
+        _client = TelemetryClient<TelemetryData>.Create(_logger, options);
 
         try
         {

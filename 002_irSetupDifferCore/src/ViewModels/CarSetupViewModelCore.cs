@@ -7,7 +7,6 @@ using Microsoft.Extensions.Logging;
 using Microsoft.UI.Dispatching;
 using WinRT;
 using irSetupDiffer.Core.Contracts.Services;
-using irSetupDiffer.Core.Messages;
 
 namespace irSetupDiffer.Core.ViewModels;
 
@@ -82,8 +81,6 @@ public partial class CarSetupViewModelCore : ObservableObject
     public async Task LoadLive(CarSetupInfo car)
     {
         var carSetupInfo = await _carSetupService.LoadAsync();
-
-        await _carSetupService.LoadAsync();
 
         // Replaces this side's list as a whole; the diff is then rebuilt from both sides.
         car.FileName = carSetupInfo.Source;
