@@ -69,7 +69,7 @@ public class TelemetryClient<T> : ITelemetryClient<T>
             if (_ibtFile != null)
             {
                 IsConnected = true;
-                var published = Publish(ReadSessionInfo(_ibtFile).Yaml);
+                var published = Publish(ReadYaml(_ibtFile, ReadHeader(_ibtFile)));
                 _sessionData.Writer.TryComplete();
                 // The end of the file; it ends once the session info it published has been read.
                 if (published)
@@ -90,9 +90,10 @@ public class TelemetryClient<T> : ITelemetryClient<T>
                     }
                     else
                     {
-                        var (update, yaml) = ReadSessionInfo(source);
-                        if (update != publishedUpdate && Publish(yaml))
-                            publishedUpdate = update;
+                        // The YAML is read only when the simulator has written a new one.
+                        var header = ReadHeader(source);
+                        if (header.Update != publishedUpdate && Publish(ReadYaml(source, header)))
+                            publishedUpdate = header.Update;
                     }
                 }
                 catch (IOException ex)
@@ -134,20 +135,23 @@ public class TelemetryClient<T> : ITelemetryClient<T>
             : new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite | FileShare.Delete);
     }
 
-    private static (int Update, string Yaml) ReadSessionInfo(Stream source)
+    private static (int Update, int Length, int Offset) ReadHeader(Stream source)
     {
         Span<byte> header = stackalloc byte[24];
         source.Position = 0;
         source.ReadExactly(header);
-        var update = BinaryPrimitives.ReadInt32LittleEndian(header[12..]);
-        var length = BinaryPrimitives.ReadInt32LittleEndian(header[16..]);
-        var offset = BinaryPrimitives.ReadInt32LittleEndian(header[20..]);
+        return (BinaryPrimitives.ReadInt32LittleEndian(header[12..]),
+            BinaryPrimitives.ReadInt32LittleEndian(header[16..]),
+            BinaryPrimitives.ReadInt32LittleEndian(header[20..]));
+    }
 
-        var yaml = new byte[length];
-        source.Position = offset;
+    private static string ReadYaml(Stream source, (int Update, int Length, int Offset) header)
+    {
+        var yaml = new byte[header.Length];
+        source.Position = header.Offset;
         source.ReadExactly(yaml);
         // The YAML is Latin-1 text, padded with zero bytes.
-        return (update, Encoding.Latin1.GetString(yaml).TrimEnd('\0'));
+        return Encoding.Latin1.GetString(yaml).TrimEnd('\0');
     }
 
     private bool Publish(string yaml)
