@@ -52,7 +52,10 @@ namespace irSetupDiffer.irSetupDiffer_XamlTypeInfo
 
             case 5: //global::irSetupDiffer.CarSetupViewModel
                 {
-                    xamlType = new XamlSystemBaseType(typeName, userType);
+                    xamlType = new XamlUserType(this, typeName, userType, GetXamlTypeByName("irSetupDiffer.Core.CarSetupViewModelCore"));
+                    ((XamlUserType)xamlType).StaticInitializer = StaticInitializer_5_CarSetupViewModel;
+                    ((XamlUserType)xamlType).SetIsReturnTypeStub();
+                    ((XamlUserType)xamlType).SetIsLocalType();
                 }
                 break;
 
