@@ -1,3 +1,4 @@
+using System.Globalization;
 using irSetupDiffer.Core.Services;
 using irSetupDiffer.Core.ViewModels;
 using Microsoft.Extensions.Logging.Abstractions;
@@ -120,6 +121,38 @@ public sealed class CarSetupViewModelCoreTests : IDisposable
         viewModel.IsFilterEnabled = false;
         Assert.Equal(7, viewModel.ComparisonData.Count);
         Assert.Equal("7 items shown", viewModel.StatusText);
+    }
+
+    [Fact]
+    public async Task Compare_ReadsTheDecimalPoint_UnderACultureWithADecimalComma()
+    {
+        var culture = CultureInfo.CurrentCulture;
+        CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+        try
+        {
+            var differences = Differences(await LoadBothCars());
+
+            Assert.Equal(2.5, differences["Tires.ColdPressure"]);
+            Assert.Equal(1.0, differences["Chassis.Camber"]);
+        }
+        finally
+        {
+            CultureInfo.CurrentCulture = culture;
+        }
+    }
+
+    [Fact]
+    public async Task Filter_StaysApplied_WhenTheCarsAreLoadedWhileItIsOn()
+    {
+        var viewModel = _context.CreateViewModel();
+        viewModel.IsFilterEnabled = true;
+        _context.PickerAnswers(_context.WriteIbt("car1.ibt", Car1Setup + "\n"), _context.WriteIbt("car2.ibt", Car2Setup + "\n"));
+
+        await viewModel.LoadFileCommand.ExecuteAsync(viewModel.Car[0]);
+        await viewModel.LoadFileCommand.ExecuteAsync(viewModel.Car[1]);
+
+        Assert.Equal(["Tires.ColdPressure", "Chassis.ToeIn", "Chassis.Camber"], viewModel.ComparisonData.Select(row => row.Parameter));
+        Assert.Equal("3 items shown", viewModel.StatusText);
     }
 
     [Fact]

@@ -28,7 +28,7 @@ public class CarSetupService : ICarSetupService
     {
         _logger.LogInformation("Loading car setup data [{source}]", string.IsNullOrWhiteSpace(filePath) ? "live" : filePath);
 
-        var options = filePath != null
+        var options = !string.IsNullOrWhiteSpace(filePath)
         ? new IBTOptions(filePath, int.MaxValue)
         : null;
 

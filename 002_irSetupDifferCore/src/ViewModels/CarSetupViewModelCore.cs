@@ -1,6 +1,7 @@
 using System.CodeDom.Compiler;
 using System.Collections.ObjectModel;
 using System.Diagnostics.CodeAnalysis;
+using System.Globalization;
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
 using Microsoft.Extensions.Logging;
@@ -190,7 +191,8 @@ public partial class CarSetupViewModelCore : ObservableObject
 
     /// <summary>
     /// Builds one row per parameter name across both cars. A name found on only one side shows an
-    /// empty cell on the other, and a name repeated within one car keeps its last value.
+    /// empty cell on the other, and a name repeated within one car keeps its last value. With the
+    /// filter on, only the differing rows are kept.
     /// </summary>
     private void UpdateComparisonData()
     {
@@ -231,6 +233,11 @@ public partial class CarSetupViewModelCore : ObservableObject
                 Car2Data = param.Value[1] ?? string.Empty,
                 DataDifference = CalcDifference(param.Value[0], param.Value[1]),
             });
+        }
+
+        if (IsFilterEnabled)
+        {
+            ApplyFiltering(true);
         }
 
         OnPropertyChanged(nameof(StatusText));
@@ -306,6 +313,7 @@ public partial class CarSetupViewModelCore : ObservableObject
                 break; // Stop after first numeric segment
         }
 
-        return double.TryParse(numericPart, out double result) ? result : null;
+        // The setup text always uses a dot, whatever the culture's decimal separator.
+        return double.TryParse(numericPart, NumberStyles.Float, CultureInfo.InvariantCulture, out double result) ? result : null;
     }
 }
