@@ -96,7 +96,7 @@ public class UpdateService : IUpdateService, IDisposable
             _logger.LogInformation("Downloading new version from: {DownloadUrl}", latestVersionInfo.DownloadUrl);
 
             // Get the HTTP response first
-            var response = await _httpClient.GetAsync(latestVersionInfo.DownloadUrl, cancellationToken);
+            using var response = await _httpClient.GetAsync(latestVersionInfo.DownloadUrl, cancellationToken);
             response.EnsureSuccessStatusCode();
 
             // Get the filename from the download url
@@ -131,7 +131,7 @@ public class UpdateService : IUpdateService, IDisposable
 
             _logger.LogDebug("Fetching version info from: {Url}", versionInfoUrl);
 
-            var response = await _httpClient.GetAsync(versionInfoUrl, cancellationToken);
+            using var response = await _httpClient.GetAsync(versionInfoUrl, cancellationToken);
             response.EnsureSuccessStatusCode();
 
             var content = await response.Content.ReadAsStringAsync(cancellationToken);

@@ -108,7 +108,7 @@ public class UpdateService(
       httpRequest.Headers.Add("X-Correlation-Id", Guid.NewGuid().ToString());
       httpRequest.Headers.Add("X-Session-Id", _sessionId);
       httpRequest.Content = JsonContent.Create(request);
-      var response = await client.SendAsync(httpRequest, cancellationToken);
+      using var response = await client.SendAsync(httpRequest, cancellationToken);
       if (!response.IsSuccessStatusCode)
       {
          var body = await response.Content.ReadAsStringAsync(cancellationToken);
@@ -124,7 +124,7 @@ public class UpdateService(
       
       _logger.LogInformation("downloading update installer");
 
-      var response = await client.GetAsync(downloadUrl, cancellationToken);
+      using var response = await client.GetAsync(downloadUrl, cancellationToken);
       response.EnsureSuccessStatusCode();
 
       var fileName = Path.GetFileName(new Uri(downloadUrl).LocalPath);
