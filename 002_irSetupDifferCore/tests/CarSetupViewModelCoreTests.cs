@@ -32,9 +32,9 @@ public sealed class CarSetupViewModelCoreTests : IDisposable
 
     private readonly CoreTestContext _context = new();
 
-    private async Task<CarSetupViewModelCore> LoadBothCars()
+    private async Task<CarSetupViewModelCore> LoadBothCars(CarSetupViewModelCore viewModel = null)
     {
-        var viewModel = _context.CreateViewModel();
+        viewModel ??= _context.CreateViewModel();
         _context.PickerAnswers(_context.WriteIbt("car1.ibt", Car1Setup + "\n"), _context.WriteIbt("car2.ibt", Car2Setup + "\n"));
         await viewModel.LoadFileCommand.ExecuteAsync(viewModel.Car[0]);
         await viewModel.LoadFileCommand.ExecuteAsync(viewModel.Car[1]);
@@ -91,7 +91,7 @@ public sealed class CarSetupViewModelCoreTests : IDisposable
         var viewModel = _context.CreateViewModel();
         Assert.True(viewModel.ShowEmptyState);
 
-        viewModel = await LoadBothCars();
+        await LoadBothCars(viewModel);
 
         Assert.Equal("7 items shown", viewModel.StatusText);
         Assert.False(viewModel.ShowEmptyState);
@@ -146,10 +146,8 @@ public sealed class CarSetupViewModelCoreTests : IDisposable
     {
         var viewModel = _context.CreateViewModel();
         viewModel.IsFilterEnabled = true;
-        _context.PickerAnswers(_context.WriteIbt("car1.ibt", Car1Setup + "\n"), _context.WriteIbt("car2.ibt", Car2Setup + "\n"));
 
-        await viewModel.LoadFileCommand.ExecuteAsync(viewModel.Car[0]);
-        await viewModel.LoadFileCommand.ExecuteAsync(viewModel.Car[1]);
+        await LoadBothCars(viewModel);
 
         Assert.Equal(["Tires.ColdPressure", "Chassis.ToeIn", "Chassis.Camber"], viewModel.ComparisonData.Select(row => row.Parameter));
         Assert.Equal("3 items shown", viewModel.StatusText);
