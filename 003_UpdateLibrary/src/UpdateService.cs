@@ -10,7 +10,7 @@ namespace UpdateLibrary;
 public interface IUpdateService
 {
     Task<VersionInfo?> IsNewVersionAvailable(AppEnum app, string semVersion, CancellationToken cancellationToken = default);
-    Task<bool> InstallNewVersion(AppEnum url, CancellationToken cancellationToken = default);
+    Task<bool> InstallNewVersion(AppEnum app, CancellationToken cancellationToken = default);
 }
 
 public class UpdateService : IUpdateService, IDisposable

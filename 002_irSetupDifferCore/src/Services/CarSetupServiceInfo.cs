@@ -8,10 +8,10 @@ namespace irSetupDiffer.Core.Services;
 /// </summary>
 public class CarSetupServiceInfo
 {
-    public CarSetupServiceInfo(string source, List<CarSetupParameters> params1)
+    public CarSetupServiceInfo(string source, List<CarSetupParameters> parameters)
     {
         Source = source;
-        CarSetupParameters = params1;
+        CarSetupParameters = parameters;
     }
 
     public string Source { get; }
