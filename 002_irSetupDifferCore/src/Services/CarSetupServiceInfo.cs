@@ -1,4 +1,3 @@
-using System.Text.Json;
 using irSetupDiffer.Core.Models;
 
 namespace irSetupDiffer.Core.Services;

@@ -1,6 +1,4 @@
-using System.CodeDom.Compiler;
 using System.Collections.ObjectModel;
-using System.Diagnostics.CodeAnalysis;
 using System.Globalization;
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
@@ -177,7 +175,7 @@ public partial class CarSetupViewModelCore : ObservableObject
     /// Setup up diff comparison data
     /// </summary>
     [ObservableProperty]
-    public System.Collections.ObjectModel.ObservableCollection<Models.ComparisonData> _comparisonData;
+    public ObservableCollection<Models.ComparisonData> _comparisonData;
 
     /// <summary>
     /// Runs only when the collection instance is replaced, not on Add or Clear, so those paths

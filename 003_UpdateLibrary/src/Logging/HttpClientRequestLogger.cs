@@ -4,9 +4,9 @@ using Microsoft.Extensions.Logging;
 namespace UpdateLibrary.Logging;
 
 public class HttpClientRequestLogger(
-   Microsoft.Extensions.Logging.ILogger<HttpClientRequestLogger> logger): IHttpClientLogger
+   ILogger<HttpClientRequestLogger> logger): IHttpClientLogger
 {
-   private Microsoft.Extensions.Logging.ILogger<HttpClientRequestLogger> _logger = logger;
+   private ILogger<HttpClientRequestLogger> _logger = logger;
 
    public object? LogRequestStart(HttpRequestMessage request) => null;
 
